@@ -18,8 +18,8 @@ public sealed partial class HelpView : UserControl
     private async void HelpView_Loaded(object sender, RoutedEventArgs e)
     {
         //显示说明书
-        var helpFolder1 = await Windows.ApplicationModel.Package.Current.InstalledLocation.GetFolderAsync("help");
-        var file = await helpFolder1.GetFileAsync("zh-Hans.txt");
+        var helpFolder = await Windows.ApplicationModel.Package.Current.InstalledLocation.GetFolderAsync("help");
+        var file = await helpFolder.GetFileAsync("zh-Hans.txt");
         shuoping.Text = await Windows.Storage.FileIO.ReadTextAsync(file);
         VersionTxt.Text = "版本: " + AppVersion();
     }
@@ -39,8 +39,8 @@ public sealed partial class HelpView : UserControl
             CachedFileManager.DeferUpdates(savefile);
             // The archive is read from the package's install folder, so it ships with the app and
             // is read-only.
-            var helpFolder1 = await Windows.ApplicationModel.Package.Current.InstalledLocation.GetFolderAsync("Help");
-            var file = await helpFolder1.GetFileAsync("STM32 IAP.zip");
+            var helpFolder = await Windows.ApplicationModel.Package.Current.InstalledLocation.GetFolderAsync("Help");
+            var file = await helpFolder.GetFileAsync("STM32 IAP.zip");
             // The whole zip is loaded into one buffer before writing, so memory use equals the
             // archive size.
             IBuffer data = await Windows.Storage.FileIO.ReadBufferAsync(file);
