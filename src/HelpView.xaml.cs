@@ -29,7 +29,7 @@ public sealed partial class HelpView : UserControl
         await Windows.System.Launcher.LaunchUriAsync(new System.Uri("mailto:support@mail.example?subject=MCU IAP"));
     }
 
-    private async void dome_Click(object sender, RoutedEventArgs e)
+    private async void demo_Click(object sender, RoutedEventArgs e)
     {
         var savefile = await Share.PickerEx.FileSavePickerAsync("STM32IAP", ".zip", default);
         if (savefile != null)
