@@ -20,7 +20,7 @@ public sealed partial class HelpView : UserControl
         //显示说明书
         var helpFolder = await Windows.ApplicationModel.Package.Current.InstalledLocation.GetFolderAsync("help");
         var file = await helpFolder.GetFileAsync("zh-Hans.txt");
-        shuoping.Text = await Windows.Storage.FileIO.ReadTextAsync(file);
+        shuoming.Text = await Windows.Storage.FileIO.ReadTextAsync(file);
         VersionTxt.Text = "版本: " + AppVersion();
     }
 
