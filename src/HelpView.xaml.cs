@@ -45,7 +45,7 @@ public sealed partial class HelpView : UserControl
             // archive size.
             IBuffer data = await Windows.Storage.FileIO.ReadBufferAsync(file);
             await Windows.Storage.FileIO.WriteBufferAsync(savefile, data);
-            FileUpdateStatus status = await CachedFileManager.CompleteUpdatesAsync(savefile);
+            await CachedFileManager.CompleteUpdatesAsync(savefile);
         }
     }
     public string AppVersion()
